@@ -1,6 +1,7 @@
 // Plain stand-in for the Volo.Abp.Ddd.Domain package, which is not served here: only the entity
 // bases, the repository interface and the module type that this module's files use.
 using System;
+using System.Threading.Tasks;
 using Volo.Abp.Modularity;
 
 namespace Volo.Abp.Domain
@@ -57,5 +58,9 @@ namespace Volo.Abp.Domain.Repositories
     /// </summary>
     public interface IRepository<TEntity, TKey> where TEntity : class
     {
+        /// <summary>
+        /// Saves the new entity and returns it.
+        /// </summary>
+        Task<TEntity> InsertAsync(TEntity entity);
     }
 }
