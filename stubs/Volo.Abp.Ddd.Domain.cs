@@ -1,6 +1,5 @@
 // Plain stand-in for the Volo.Abp.Ddd.Domain package, which is not served here: only the entity
 // bases, the repository interface and the module type that this module's files use.
-using System;
 using System.Threading.Tasks;
 using Volo.Abp.Modularity;
 
