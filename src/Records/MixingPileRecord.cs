@@ -12,7 +12,7 @@ namespace Zalvotia.Ics.MixingPile.Records
     public class MixingPileRecord : Entity<Guid>, IMultiTenant
     {
         /// <summary>
-        /// All string columns below share the 64 character code limit.
+        /// All string columns below except ReMark share the 64 character code limit.
         /// </summary>
         public Guid? TenantId { get; set; }
 
